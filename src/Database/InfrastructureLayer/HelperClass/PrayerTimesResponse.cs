@@ -1,0 +1,7 @@
+namespace InfrastructureLayer.HelperClass
+{
+    public class PrayerTimesResponse
+    {
+        public string TodayQamari { get; set; }
+    }
+}

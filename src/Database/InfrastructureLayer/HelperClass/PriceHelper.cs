@@ -1,0 +1,27 @@
+using System;
+using System.Web;
+
+namespace InfrastructureLayer.HelperClass
+{
+    public class PriceHelper
+    {
+        public static int RoundTooman(double price, int roundNumber = 1000)
+        {
+            if (price > 1000)
+            {
+                var x = (int)Math.Round((price / roundNumber), 0) * roundNumber;
+
+                return x;
+            }
+            return (int)price;
+        }
+        public static string DirectionPrice(double newPrice, double prePrice)
+        {
+            if (newPrice < prePrice)
+                return "down";
+            else if (newPrice > prePrice)
+                return "up";
+            return "equal";
+        }
+    }
+}
