@@ -5,7 +5,7 @@ namespace InfrastructureLayer.ViewModels.MazanehApi
 {
     public class ApiModel
     {
-        public List<PriceApi_bazartalairan> prices { get; set; }
+        public List<PriceApi> prices { get; set; }
         public string api_key { get; set; }
         public string mobile { get; set; }
         public int is_price_manual { get; set; }
@@ -51,7 +51,7 @@ namespace InfrastructureLayer.ViewModels.MazanehApi
 
     public class ApiModel22
     {
-        public List<PriceApi22> prices { get; set; }
+        public List<PriceApi> prices { get; set; }
         public string api_key { get; set; }
     }
 

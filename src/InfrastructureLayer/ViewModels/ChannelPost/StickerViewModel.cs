@@ -1,0 +1,6 @@
+namespace InfrastructureLayer.ViewModels.ChannelPost
+{
+    public class StickerViewModel
+    {
+    }
+}

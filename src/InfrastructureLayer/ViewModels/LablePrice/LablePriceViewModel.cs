@@ -1,0 +1,6 @@
+namespace InfrastructureLayer.ViewModels.LablePrice
+{
+    public class LablePriceViewModel
+    {
+    }
+}
