@@ -256,6 +256,11 @@ namespace InfrastructureLayer.HelperClass
             return day;
         }
         /// <summary>
+        /// آدرس سرور اوقات شرعی
+        /// </summary>
+        public static string PrayerTimesBaseUrl { get; set; } = "https://prayer.aviny.com";
+
+        /// <summary>
         /// سال، ماه و روز قمری امروز
         /// </summary>
         public static bool GetTodayGhamari(out int GhYear, out int GhMonth, out int GhDay , out string GhMonthOfYear)
@@ -267,7 +272,7 @@ namespace InfrastructureLayer.HelperClass
             try
             {
 
-                var client = new RestClient("https://prayer.aviny.com");
+                var client = new RestClient(PrayerTimesBaseUrl);
                 var request = new RestRequest("/api/prayertimes/1", Method.Get);
                 var response = client.Execute(request);
 
