@@ -1,5 +1,4 @@
 using System;
-using System.Web;
 
 namespace InfrastructureLayer.Helper
 {
@@ -13,26 +12,21 @@ namespace InfrastructureLayer.Helper
         /// </summary>
         public static double PercentPrice(double x, double y)
         {
-            double price1 = Convert.ToDouble(x);
-            double price2 = Convert.ToDouble(y);
-
             double largerPrice;
             double smallerPrice;
 
-            if (price1 > price2)
+            if (x > y)
             {
-                largerPrice = price1;
-                smallerPrice = price2;
+                largerPrice = x;
+                smallerPrice = y;
             }
             else
             {
-                largerPrice = price2;
-                smallerPrice = price1;
+                largerPrice = y;
+                smallerPrice = x;
             }
 
-            var d3 = ((largerPrice - smallerPrice) / largerPrice) * 100;
-
-            return d3;
+            return ((largerPrice - smallerPrice) / largerPrice) * 100;
         }
 
         /// <summary>
@@ -40,26 +34,22 @@ namespace InfrastructureLayer.Helper
         /// </summary>
         public static double DiffPrice(double x, double y)
         {
-            double price1 = Convert.ToDouble(x);
-            double price2 = Convert.ToDouble(y);
-
             double largerPrice;
             double smallerPrice;
 
-            if (price1 > price2)
+            if (x > y)
             {
-                largerPrice = price1;
-                smallerPrice = price2;
+                largerPrice = x;
+                smallerPrice = y;
             }
             else
             {
-                largerPrice = price2;
-                smallerPrice = price1;
+                largerPrice = y;
+                smallerPrice = x;
             }
 
-            var d3 = (largerPrice - smallerPrice);
-            var d4 = Math.Truncate(d3 * 1000) / 1000;
-            return d4;
+            var diff = largerPrice - smallerPrice;
+            return Math.Truncate(diff * 1000) / 1000;
         }
     }
 }

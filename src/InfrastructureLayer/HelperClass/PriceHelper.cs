@@ -1,5 +1,4 @@
 using System;
-using System.Web;
 
 namespace InfrastructureLayer.HelperClass
 {
@@ -9,9 +8,7 @@ namespace InfrastructureLayer.HelperClass
         {
             if (price > 1000)
             {
-                var x = (int)Math.Round((price / roundNumber), 0) * roundNumber;
-
-                return x;
+                return (int)Math.Round(price / roundNumber, 0) * roundNumber;
             }
             return (int)price;
         }
