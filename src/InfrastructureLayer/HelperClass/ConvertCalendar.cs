@@ -17,13 +17,13 @@ namespace InfrastructureLayer.HelperClass
         public static DateTime ShamsiToMiladi(string dateShamsi)
         {
             dateShamsi = CheckStr.ConvertNumberToEn(dateShamsi);
-            string[] dateArry = dateShamsi.Split('/');
-            var mYear = int.Parse(dateArry[0]);
-            var mMonth = int.Parse(dateArry[1]);
-            var mDay = int.Parse(dateArry[2]);
+            string[] dateArray = dateShamsi.Split('/');
+            var year = int.Parse(dateArray[0]);
+            var month = int.Parse(dateArray[1]);
+            var day = int.Parse(dateArray[2]);
 
             var persian = new PersianCalendar();
-            return persian.ToDateTime(mYear, mMonth, mDay, 0, 0, 0, 0);
+            return persian.ToDateTime(year, month, day, 0, 0, 0, 0);
         }
 
         /// <summary>
@@ -95,7 +95,7 @@ namespace InfrastructureLayer.HelperClass
         {
             try
             {
-                var pc = new System.Globalization.PersianCalendar();
+                var pc = new PersianCalendar();
                 var month = pc.GetMonth(date);
 
                 switch (month)
@@ -129,7 +129,7 @@ namespace InfrastructureLayer.HelperClass
                 }
                 return "";
             }
-            catch (System.Exception)
+            catch (Exception)
             {
                 return "";
             }
@@ -141,10 +141,10 @@ namespace InfrastructureLayer.HelperClass
         {
             try
             {
-                var pc = new System.Globalization.PersianCalendar();
+                var pc = new PersianCalendar();
                 return pc.GetYear(date);
             }
-            catch (System.Exception)
+            catch (Exception)
             {
                 return 0;
             }
@@ -170,8 +170,8 @@ namespace InfrastructureLayer.HelperClass
         ///</summary> 
         public static string GetShamsiDate(DateTime dateMiladi)
         {
-            var persian = new System.Globalization.PersianCalendar();
-            return persian.GetYear(dateMiladi).ToString() + '/' + ConvertCalendar.PerMonthOfYear(dateMiladi) + '/' + persian.GetDayOfMonth(dateMiladi);
+            var persian = new PersianCalendar();
+            return persian.GetYear(dateMiladi).ToString() + '/' + PerMonthOfYear(dateMiladi) + '/' + persian.GetDayOfMonth(dateMiladi);
         }
 
         /// <summary>
@@ -179,11 +179,11 @@ namespace InfrastructureLayer.HelperClass
         /// </summary>
         public static string GhMonthOfYear(DateTime dateTime)
         {
-            var hk = new HijriCalendar
+            var hijri = new HijriCalendar
             {
                 HijriAdjustment = 0
             };
-            int Month = hk.GetMonth(dateTime);
+            int Month = hijri.GetMonth(dateTime);
             string Result = "";
 
             switch (Month)
@@ -236,24 +236,22 @@ namespace InfrastructureLayer.HelperClass
         /// </summary>
         public static int GetGhYear(DateTime dateTime)
         {
-            var hk = new HijriCalendar
+            var hijri = new HijriCalendar
             {
                 HijriAdjustment = 0
             };
-            int year = hk.GetYear(dateTime);
-            return year;
+            return hijri.GetYear(dateTime);
         }
         /// <summary>
         /// روز قمری
         /// </summary>
         public static int GetGhDay(DateTime dateTime)
         {
-            var hk = new HijriCalendar
+            var hijri = new HijriCalendar
             {
                 HijriAdjustment = 0
             };
-            int day = hk.GetDayOfMonth(dateTime);
-            return day;
+            return hijri.GetDayOfMonth(dateTime);
         }
         /// <summary>
         /// آدرس سرور اوقات شرعی
@@ -306,11 +304,7 @@ namespace InfrastructureLayer.HelperClass
         ///</summary> 
         public static string MonthOfYearPersianLanguege(DateTime dateTime)
         {
-            var date = "";
-
-            var m = dateTime.Month;
-
-            switch (m)
+            switch (dateTime.Month)
             {
                 case 1:
                     return "ژانویه";
@@ -338,7 +332,7 @@ namespace InfrastructureLayer.HelperClass
                     return "دسامبر";
             }
 
-            return date;
+            return "";
         }
     }
 }
