@@ -6,9 +6,9 @@ namespace InfrastructureLayer.Models.Pagination
         public Pager(int totalItems, int? page, int pageSize = 10)
         {
 
-            // calculate total, star and end pages
-            var totalPages = (int)Math.Ceiling((decimal)totalItems / (decimal)pageSize);
-            var currentPage = page != null ? (int)page : 1;
+            // calculate total, start and end pages
+            var totalPages = (int)Math.Ceiling((decimal)totalItems / pageSize);
+            var currentPage = page ?? 1;
             var startPage = currentPage - 5;
             var endPage = currentPage + 4;
 

@@ -13,7 +13,7 @@ namespace InfrastructureLayer.ViewModels.StoreApi
         public string diff { get; set; }
         public string diff_percent { get; set; }
         public string dir { get; set; }
-        public System.DateTime last_update { get; set; }
+        public DateTime last_update { get; set; }
 
     }
     public class LastPriceStore
